@@ -1,0 +1,4 @@
+public class Contact
+{
+    public string id;
+}

@@ -1,0 +1,5 @@
+interface IRequest
+{
+    void Send();
+    void Accept();
+}

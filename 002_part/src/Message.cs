@@ -1,0 +1,5 @@
+public class Message
+{
+    public string message;
+    public Contact sender;
+}

@@ -1,0 +1,6 @@
+public enum RequestType
+{
+    Lives,
+    UnlockLevelPack,
+    Inbox
+}
